@@ -1,0 +1,12 @@
+namespace MappingStructure {
+	using System;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Adds no members. The public parameterless constructor lets the XML serializer create it.
+	/// </summary>
+	[Serializable]
+	public class Events : AbstractEvents {
+		public Events() {}
+	}
+}
