@@ -136,10 +136,10 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                IList list = objISession.Find(Query);
+                IList list = objISession.CreateQuery(Query).List();
                 if (list != null && list.Count > 0)
                 {
-                    return (T)objISession.Find(Query)[0];
+                    return (T)objISession.CreateQuery(Query).List()[0];
                 }
                 else
                 {
@@ -166,10 +166,10 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                IList list = objISession.Find(Query);
+                IList list = objISession.CreateQuery(Query).List();
                 if (list.Count > 0)
                 {
-                    return objISession.Find(Query)[0];
+                    return objISession.CreateQuery(Query).List()[0];
                 }
                 else
                 {
@@ -198,7 +198,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                list = objISession.Find(Query);
+                list = objISession.CreateQuery(Query).List();
                 foreach (Object item in list)
                 {
                     items.Add((T)item);
@@ -226,7 +226,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                list = objISession.Find(Query);
+                list = objISession.CreateQuery(Query).List();
                 return list;
 
             }
@@ -249,7 +249,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                list = objISession.Find(Query);
+                list = objISession.CreateQuery(Query).List();
 
                 for (int i = 0; i < list.Count; i++)
                 {

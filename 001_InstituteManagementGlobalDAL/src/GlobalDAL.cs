@@ -86,7 +86,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                IList list = objISession.Find(Query);
+                IList list = objISession.CreateQuery(Query).List();
                 if (list != null && list.Count > 0)
                 {
                     return (T)list[0];
@@ -118,7 +118,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();               
-                ilst = objISession.Find(Query);
+                ilst = objISession.CreateQuery(Query).List();
                 return ilst;
             }
             catch (Exception ex)
@@ -148,7 +148,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                 objISession = SessionProvider.Instance.GetSession();
-                ilst = objISession.Find(Query);
+                ilst = objISession.CreateQuery(Query).List();
                 for (int i = 0; i < ilst.Count; i++)
                 {
                     lst.Add((T)ilst[i]);

@@ -10,6 +10,7 @@ namespace InstituteManagement.GlobalDAL
         #region - Private Data Members -
         private ISession _session;
         private ISessionFactory _sessionFac;
+        private NHibernate.Cfg.Configuration _cfg;
         private bool _reuseSession;
         #endregion        
 
@@ -51,12 +52,13 @@ namespace InstituteManagement.GlobalDAL
             }          
 
             NHibernate.Cfg.Configuration cfg = new NHibernate.Cfg.Configuration();
-            cfg.Properties.Add("hibernate.connection.provider", "NHibernate.Connection.DriverConnectionProvider");
-            cfg.Properties.Add("hibernate.dialect", "NHibernate.Dialect.MsSql2000Dialect");            
+            cfg.Properties.Add("connection.provider", "NHibernate.Connection.DriverConnectionProvider");
+            cfg.Properties.Add("dialect", "NHibernate.Dialect.MsSql2000Dialect");            
             string constring = AppConfiguration.constring;
             
-            cfg.Properties.Add("hibernate.connection.connection_string", constring);
+            cfg.Properties.Add("connection.connection_string", constring);
             cfg.AddAssembly("MappingStructure");
+            _cfg = cfg;
             _sessionFac = cfg.BuildSessionFactory();
             _reuseSession = false;
         }
@@ -109,9 +111,7 @@ namespace InstituteManagement.GlobalDAL
         /// </summary>
         public void ForceOpenSession()
         {
-            NHibernate.Cfg.Configuration cfg = new NHibernate.Cfg.Configuration();
-            cfg.AddAssembly("MappingStructure");
-            _sessionFac = cfg.BuildSessionFactory();
+            _sessionFac = _cfg.BuildSessionFactory();
             _reuseSession = false; 
         }
 

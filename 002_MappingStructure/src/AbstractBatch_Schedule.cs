@@ -11,7 +11,7 @@ namespace MappingStructure
     [Serializable]
     [System.Xml.Serialization.XmlInclude(typeof(Batch_Schedule_Details))]
     [System.Xml.Serialization.SoapInclude(typeof(Batch_Schedule_Details))]
-    public class AbstractBatch_Schedule
+    public partial class AbstractBatch_Schedule
     {
         private Int32 batch_Schedule_ID;
         private DateTime batchDate;

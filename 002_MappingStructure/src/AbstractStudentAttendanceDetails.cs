@@ -6,13 +6,10 @@ namespace MappingStructure
     /// Links one attendance day to one Batch_Schedule_Details row. Both parents list this type in
     /// their own collections.
     /// </summary>
-    [Serializable]
-    public class AbstractStudentAttendanceDetails
+    public partial class AbstractStudentAttendanceDetails
     {
         private Int32 studentAttendanceId;
         private Nullable<Boolean> isPresent;
-        private StudentAttendance studentAttendance;
-        private Batch_Schedule_Details batch_Schedule_Details;
         public virtual Int32 StudentAttendanceId
         {
             get
@@ -38,28 +35,6 @@ namespace MappingStructure
             set
             {
                 this.isPresent = value;
-            }
-        }
-        public virtual StudentAttendance StudentAttendance
-        {
-            get
-            {
-                return this.studentAttendance;
-            }
-            set
-            {
-                this.studentAttendance = value;
-            }
-        }
-        public virtual Batch_Schedule_Details Batch_Schedule_Details
-        {
-            get
-            {
-                return this.batch_Schedule_Details;
-            }
-            set
-            {
-                this.batch_Schedule_Details = value;
             }
         }
     }

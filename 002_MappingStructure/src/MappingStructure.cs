@@ -709,7 +709,7 @@ namespace MappingStructure
 	[Serializable]
 	[System.Xml.Serialization.XmlInclude(typeof(MappingStructure.ALLFKeys))]
 	[System.Xml.Serialization.SoapInclude(typeof(MappingStructure.ALLFKeys))]
-	public class AbstractAllColumn
+	public partial class AbstractAllColumn
 	{
 	
 
@@ -1479,7 +1479,7 @@ namespace MappingStructure
 	}
 	
 	[Serializable]
-	public class AbstractStudentAttendanceDetails
+	public partial class AbstractStudentAttendanceDetails
 	{
 	
 

@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+using InstituteManagement.GlobalDAL;
+using Xunit;
+
+namespace InstituteManagement.Tests
+{
+    /// <summary>
+    /// Starts the SQL Server stand-in once for the run and points AppConfiguration at it, as a
+    /// caller sets its connection before SessionProvider.Instance is first used.
+    /// </summary>
+    public sealed class DatabaseFixture : IDisposable
+    {
+        private readonly SqlServerStandIn.Server _server;
+
+        public DatabaseFixture()
+        {
+            DataFolder = Path.Combine(Path.GetTempPath(), "institute-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(DataFolder);
+            _server = new SqlServerStandIn.Server(DataFolder, Path.Combine(AppContext.BaseDirectory, "Schema.sql"));
+            Server = "127.0.0.1," + _server.Start(0);
+            AppConfiguration.SetConfig(ConnectionString("Institute"), Server, "Institute", "sa", "sa");
+        }
+
+        public string DataFolder { get; }
+
+        public string Server { get; }
+
+        public string ConnectionString(string database)
+        {
+            return "Data Source=" + Server + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;Encrypt=False";
+        }
+
+        public void Dispose()
+        {
+            _server.Dispose();
+        }
+
+        /// <summary>
+        /// ConfigurationManager reads the test host's config file unless told to read this assembly's.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void UseTestAppConfig()
+        {
+            AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", typeof(DatabaseFixture).Assembly.Location + ".config");
+        }
+    }
+
+    [CollectionDefinition("Database")]
+    public class DatabaseCollection : ICollectionFixture<DatabaseFixture>
+    {
+    }
+}
