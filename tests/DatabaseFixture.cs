@@ -16,14 +16,11 @@ namespace InstituteManagement.Tests
 
         public DatabaseFixture()
         {
-            DataFolder = Path.Combine(Path.GetTempPath(), "institute-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(DataFolder);
-            _server = new SqlServerStandIn.Server(DataFolder, Path.Combine(AppContext.BaseDirectory, "Schema.sql"));
+            string dataFolder = Path.Combine(Path.GetTempPath(), "institute-tests-" + Guid.NewGuid().ToString("N"));
+            _server = new SqlServerStandIn.Server(dataFolder, Path.Combine(AppContext.BaseDirectory, "Schema.sql"));
             Server = "127.0.0.1," + _server.Start(0);
             AppConfiguration.SetConfig(ConnectionString("Institute"), Server, "Institute", "sa", "sa");
         }
-
-        public string DataFolder { get; }
 
         public string Server { get; }
 

@@ -155,7 +155,7 @@ internal sealed class Session
         writer.Write((ushort)(1 + 4 + 1 + 2 * program.Length + 4));
         writer.Write((byte)1);
         writer.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
-        WriteBVarChar(program);
+        writer.Write(Text(program));
         writer.Write(new byte[] { 15, 0, 0x07, 0xD0 });
         WriteDone(Done, 0, 0, 0);
     }
@@ -431,7 +431,7 @@ internal sealed class Session
                 _ => new byte[] { 0xE7, 0xFF, 0xFF }.Concat(Collation).ToArray(),
             });
             string name = reader.GetName(i);
-            WriteBVarChar(name.Length > 128 ? name.Substring(0, 128) : name);
+            writer.Write(Text(name.Length > 128 ? name.Substring(0, 128) : name));
         }
         rowWriter.Flush();
         writer.Write(rowBytes.ToArray());
@@ -524,14 +524,12 @@ internal sealed class Session
                 if (type == 0x68)
                     return d[at] != 0;
                 if (type == 0x6F)
-                    return ToDateTime(d, at, length);
+                    return ToDateTime(d, at);
                 if (type == 0x6D)
-                    return length == 4 ? BitConverter.ToSingle(d, at) : BitConverter.ToDouble(d, at);
+                    return BitConverter.ToDouble(d, at);
                 return length switch { 1 => d[at], 2 => BitConverter.ToInt16(d, at), 4 => BitConverter.ToInt32(d, at), _ => (object)BitConverter.ToInt64(d, at) };
             }
             case 0xE7: // NVARCHAR
-            case 0xEF: // NCHAR
-            case 0xA7: // BIGVARCHAR
             case 0xA5: // BIGVARBINARY
             {
                 ushort maxLength = BitConverter.ToUInt16(d, pos);
@@ -539,7 +537,7 @@ internal sealed class Session
                 byte[] bytes = maxLength == 0xFFFF ? ReadPlp(d, ref pos) : ReadShortBytes(d, ref pos);
                 if (bytes == null || type == 0xA5)
                     return bytes;
-                return type == 0xA7 ? Encoding.Latin1.GetString(bytes) : Encoding.Unicode.GetString(bytes);
+                return Encoding.Unicode.GetString(bytes);
             }
             default:
                 throw new NotSupportedException($"parameter type 0x{type:X2} is not supported");
@@ -572,10 +570,8 @@ internal sealed class Session
         return bytes.ToArray();
     }
 
-    private static DateTime ToDateTime(byte[] d, int at, int length)
+    private static DateTime ToDateTime(byte[] d, int at)
     {
-        if (length == 4)
-            return Epoch1900.AddDays(BitConverter.ToUInt16(d, at)).AddMinutes(BitConverter.ToUInt16(d, at + 2));
         long ticks = (long)Math.Round(BitConverter.ToUInt32(d, at + 4) * (double)TimeSpan.TicksPerSecond / 300);
         return Epoch1900.AddDays(BitConverter.ToInt32(d, at)).AddTicks(ticks);
     }
@@ -603,8 +599,8 @@ internal sealed class Session
         writer.Write((byte)16);
         writer.Write((ushort)e.Message.Length);
         writer.Write(Encoding.Unicode.GetBytes(e.Message));
-        WriteBVarChar(ServerName);
-        WriteBVarChar("");
+        writer.Write(Text(ServerName));
+        writer.Write(Text(""));
         writer.Write(1); // line
         WriteDone(doneToken, DoneError, 0, 0);
     }
@@ -616,12 +612,6 @@ internal sealed class Session
         writer.Write(type);
         writer.Write(newValue);
         writer.Write(oldValue);
-    }
-
-    private void WriteBVarChar(string text)
-    {
-        writer.Write((byte)text.Length);
-        writer.Write(Encoding.Unicode.GetBytes(text));
     }
 
     private static byte[] Text(string text)
