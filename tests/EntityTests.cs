@@ -51,6 +51,12 @@ namespace InstituteManagement.Tests
             Assert.NotSame(session, rebuilt);
             Assert.NotSame(session.SessionFactory, rebuilt.SessionFactory);
             Assert.NotNull(rebuilt.CreateQuery("from Religion").List());
+
+            Religion religion = NewReligion("Closed after save");
+            GenericDAL<Religion> dal = new GenericDAL<Religion>();
+            dal.Save(religion);
+            provider.CloseSession();
+            Assert.Equal("Closed after save", dal.GetItem(religion.Religion_Id).ReligionName);
         }
 
         [Fact]

@@ -96,7 +96,7 @@ namespace InstituteManagement.GlobalDAL
         /// </summary>
         public void CloseSession()
         {
-            if (_session != null)
+            if (_session != null && _session.IsOpen)
             {
                 if (!_reuseSession)
                 {
