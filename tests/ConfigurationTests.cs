@@ -32,6 +32,7 @@ namespace InstituteManagement.Tests
             Assert.Equal(constring, AppConfiguration.constring);
             Assert.Equal(database, AppConfiguration.Database);
             Assert.Equal("Institute", AppConfiguration.DecryptTripleDES(AppConfiguration.EncryptTripleDES("Institute")));
+            Assert.Equal("Mot de passe élève", AppConfiguration.DecryptTripleDES(AppConfiguration.EncryptTripleDES("Mot de passe élève")));
         }
 
         [Fact]
@@ -43,6 +44,8 @@ namespace InstituteManagement.Tests
             Assert.NotEqual(tripleDes, rc2);
             Assert.Equal("Fees 2026", CryptographyHelper.DecryptTripleDES(tripleDes));
             Assert.Equal("Fees 2026", CryptographyHelper.DecryptRC2(rc2));
+            Assert.Equal("Frais élève ₹", CryptographyHelper.DecryptTripleDES(CryptographyHelper.EncryptTripleDES("Frais élève ₹")));
+            Assert.Equal("Frais élève ₹", CryptographyHelper.DecryptRC2(CryptographyHelper.EncryptRC2("Frais élève ₹")));
         }
 
         [Fact]

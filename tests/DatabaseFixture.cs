@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Runtime.CompilerServices;
 using InstituteManagement.GlobalDAL;
@@ -13,12 +14,14 @@ namespace InstituteManagement.Tests
     public sealed class DatabaseFixture : IDisposable
     {
         private readonly SqlServerStandIn.Server _server;
+        private readonly int _port;
 
         public DatabaseFixture()
         {
             string dataFolder = Path.Combine(Path.GetTempPath(), "institute-tests-" + Guid.NewGuid().ToString("N"));
             _server = new SqlServerStandIn.Server(dataFolder, Path.Combine(AppContext.BaseDirectory, "Schema.sql"));
-            Server = "127.0.0.1," + _server.Start(0);
+            _port = _server.Start(0);
+            Server = "127.0.0.1," + _port;
             AppConfiguration.SetConfig(ConnectionString("Institute"), Server, "Institute", "sa", "sa");
         }
 
@@ -26,7 +29,25 @@ namespace InstituteManagement.Tests
 
         public string ConnectionString(string database)
         {
-            return "Data Source=" + Server + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;Encrypt=False";
+            return "Data Source=" + Server + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;Encrypt=False;Connect Timeout=3";
+        }
+
+        /// <summary>
+        /// Runs the action while the database cannot be reached, as when its server is down.
+        /// </summary>
+        public void WhileUnreachable(Action action)
+        {
+            _server.Dispose();
+            SqlConnection.ClearAllPools();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                _server.Start(_port);
+                SqlConnection.ClearAllPools();
+            }
         }
 
         public void Dispose()

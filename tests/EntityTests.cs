@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using InstituteManagement.GlobalDAL;
@@ -15,9 +16,11 @@ namespace InstituteManagement.Tests
     public class EntityTests
     {
         private static readonly DateTime Day = new DateTime(2026, 12, 13, 10, 30, 0);
+        private readonly DatabaseFixture _db;
 
         public EntityTests(DatabaseFixture db)
         {
+            _db = db;
         }
 
         private static Religion NewReligion(string name)
@@ -79,6 +82,8 @@ namespace InstituteManagement.Tests
             Assert.Equal("Bank of Pune", stored.Account_Name);
             Assert.Equal(Day, stored.Balance_Date);
             Assert.Equal("Current assets", stored.AccountSubGroup.AccountSubGroup_Name);
+
+            _db.WhileUnreachable(() => Assert.Throws<SqlException>(() => dal.Save(account)));
         }
 
         [Fact]
@@ -175,6 +180,7 @@ namespace InstituteManagement.Tests
             dal.DeleteItems((IList)new ArrayList { items[2] });
             global.DeleteItem(items[3]);
             global.DeleteItems(new List<Religion> { items[4] });
+            _db.WhileUnreachable(() => Assert.Throws<SqlException>(() => dal.DeleteItem(items[5])));
 
             Assert.Equal("Delete 6", Assert.Single(dal.GetItemTypeList("from Religion r where r.ReligionName like 'Delete %'")).ReligionName);
         }

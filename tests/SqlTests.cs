@@ -22,7 +22,9 @@ namespace InstituteManagement.Tests
         [Fact]
         public void SaveDataAndGetDataSetRunOnTheConfiguredDatabase()
         {
-            _dal.OpenConnection();
+            // More calls than the pool's 100 connections: each call gives its connection back.
+            for (int i = 0; i <= 100; i++)
+                _dal.OpenConnection();
             Assert.Equal(1, _dal.SaveData("INSERT INTO Religion (ReligionName, LastUpdated_By) VALUES ('Plain SQL', 3)"));
             Assert.Equal(1, _dal.SaveData("UPDATE Religion SET LastUpdated_By = 4 WHERE ReligionName = 'Plain SQL'"));
 

@@ -80,7 +80,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
                
-                byte[] ByteArr = System.Text.Encoding.ASCII.GetBytes(plainText);
+                byte[] ByteArr = System.Text.Encoding.UTF8.GetBytes(plainText);
                 byte[] KeyArr = null;
                 MD5CryptoServiceProvider CSPMD5 = new MD5CryptoServiceProvider();
                 KeyArr = CSPMD5.ComputeHash(System.Text.Encoding.ASCII.GetBytes(key));
@@ -116,7 +116,7 @@ namespace InstituteManagement.GlobalDAL
                 TripleDESCryptoServiceProvider CSPDES = new TripleDESCryptoServiceProvider();
                 CSPDES.Key = KeyArr;
                 CSPDES.Mode = CipherMode.ECB;
-                Message = System.Text.Encoding.ASCII.GetString(CSPDES.CreateDecryptor().TransformFinalBlock(ByteArr, 0, ByteArr.Length));
+                Message = System.Text.Encoding.UTF8.GetString(CSPDES.CreateDecryptor().TransformFinalBlock(ByteArr, 0, ByteArr.Length));
 
             }
             catch (Exception ex)

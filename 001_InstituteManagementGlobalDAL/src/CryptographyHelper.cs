@@ -18,7 +18,7 @@ namespace InstituteManagement.GlobalDAL
             try
             {
 
-                byte[] ByteArr = System.Text.Encoding.ASCII.GetBytes(plainText);
+                byte[] ByteArr = System.Text.Encoding.UTF8.GetBytes(plainText);
                 byte[] KeyArr = null;
                 MD5CryptoServiceProvider CSPMD5 = new MD5CryptoServiceProvider();
                 KeyArr = CSPMD5.ComputeHash(System.Text.Encoding.ASCII.GetBytes(key));
@@ -54,7 +54,7 @@ namespace InstituteManagement.GlobalDAL
                 TripleDESCryptoServiceProvider CSPDES = new TripleDESCryptoServiceProvider();
                 CSPDES.Key = KeyArr;
                 CSPDES.Mode = CipherMode.ECB;
-                Message = System.Text.Encoding.ASCII.GetString(CSPDES.CreateDecryptor().TransformFinalBlock(ByteArr, 0, ByteArr.Length));
+                Message = System.Text.Encoding.UTF8.GetString(CSPDES.CreateDecryptor().TransformFinalBlock(ByteArr, 0, ByteArr.Length));
 
             }
             catch (Exception ex)
@@ -70,7 +70,7 @@ namespace InstituteManagement.GlobalDAL
             string strResult = string.Empty;
             try
             {
-                byte[] ByteArr = System.Text.Encoding.ASCII.GetBytes(plainText);
+                byte[] ByteArr = System.Text.Encoding.UTF8.GetBytes(plainText);
                 MD5CryptoServiceProvider CSPMD5 = new MD5CryptoServiceProvider();
                 byte[] KeyArr = CSPMD5.ComputeHash(System.Text.Encoding.ASCII.GetBytes(key));
                 RC2CryptoServiceProvider CSPDES = new RC2CryptoServiceProvider();
@@ -102,7 +102,7 @@ namespace InstituteManagement.GlobalDAL
                 RC2CryptoServiceProvider CSPDES = new RC2CryptoServiceProvider();
                 CSPDES.Key = KeyArr;
                 CSPDES.Mode = CipherMode.ECB;
-                strResult = System.Text.Encoding.ASCII.GetString(CSPDES.CreateDecryptor().TransformFinalBlock(ByteArr, 0, ByteArr.Length));
+                strResult = System.Text.Encoding.UTF8.GetString(CSPDES.CreateDecryptor().TransformFinalBlock(ByteArr, 0, ByteArr.Length));
                 return strResult;
             }
             catch (Exception ex)

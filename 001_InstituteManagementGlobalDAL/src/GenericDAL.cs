@@ -30,7 +30,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -38,7 +39,8 @@ namespace InstituteManagement.GlobalDAL
             }
             finally
             {
-                objISession.Close();
+                if (objISession != null)
+                    objISession.Close();
             }
         }
 
@@ -62,7 +64,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -91,7 +94,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -99,7 +103,8 @@ namespace InstituteManagement.GlobalDAL
             }
             finally
             {
-                objISession.Close();
+                if (objISession != null)
+                    objISession.Close();
             }
 
         }
@@ -292,7 +297,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null && transaction.IsActive)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -321,7 +327,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -353,7 +360,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -385,7 +393,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -531,7 +540,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -539,7 +549,8 @@ namespace InstituteManagement.GlobalDAL
             }
             finally
             {
-                objISession.Close();
+                if (objISession != null)
+                    objISession.Close();
             }
         }
 
@@ -561,7 +572,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -569,7 +581,8 @@ namespace InstituteManagement.GlobalDAL
             }
             finally
             {
-                objISession.Close();
+                if (objISession != null)
+                    objISession.Close();
             }
         }
 
@@ -594,7 +607,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception Ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 if (Ex.InnerException != null)
                     throw Ex.InnerException;
                 else
@@ -602,7 +616,8 @@ namespace InstituteManagement.GlobalDAL
             }
             finally
             {
-                objISession.Close();
+                if (objISession != null)
+                    objISession.Close();
             }
         }
 
@@ -614,6 +629,7 @@ namespace InstituteManagement.GlobalDAL
             {
                 SqlConnection ConnOpen = new SqlConnection(constring);
                 ConnOpen.Open();
+                ConnOpen.Close();
 
             }
             catch (Exception Ex)

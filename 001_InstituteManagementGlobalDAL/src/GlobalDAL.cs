@@ -34,7 +34,8 @@ namespace InstituteManagement.GlobalDAL
             catch (Exception ex)
             {
 
-                objTran.Rollback();
+                if (objTran != null)
+                    objTran.Rollback();
                 if (ex.InnerException != null)
                 {
                     throw ex.InnerException;
@@ -46,7 +47,8 @@ namespace InstituteManagement.GlobalDAL
             }
             finally
             {
-                objISession.Close();
+                if (objISession != null)
+                    objISession.Close();
             }
         }
 
@@ -189,7 +191,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception ex)
             {
-                tx.Rollback();
+                if (tx != null && tx.IsActive)
+                    tx.Rollback();
                 if (ex.InnerException != null)
                 {
                     throw ex.InnerException;
@@ -216,7 +219,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception ex)
             {
-                tx.Rollback();
+                if (tx != null)
+                    tx.Rollback();
                 if (ex.InnerException != null)
                 {
                     throw ex.InnerException;
@@ -247,7 +251,8 @@ namespace InstituteManagement.GlobalDAL
             }
             catch (Exception ex)
             {
-                tx.Rollback();
+                if (tx != null)
+                    tx.Rollback();
                 if (ex.InnerException != null)
                 {
                     throw ex.InnerException;
